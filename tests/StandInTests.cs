@@ -33,6 +33,15 @@ public class StandInTests {
     }
 
     [Fact]
+    public async Task ClientFromTheExamplesConfiguredEndpointLogsIn() {
+        var client = new Service1Client("BasicHttpBinding_IService1", standIn.Address);
+        var tcs = new TaskCompletionSource<KullaniciGirisiCompletedEventArgs>();
+        client.KullaniciGirisiCompleted += (s, e) => tcs.SetResult(e);
+        client.KullaniciGirisiAsync("diger", "sifre");
+        Assert.Equal("diger", Assert.Single((await Completed(tcs)).Result).KullaniciAdi);
+    }
+
+    [Fact]
     public async Task SiparisListeleGivesTheOrdersWithThatMID() {
         var client = standIn.Client();
         var tcs = new TaskCompletionSource<SiparisListeleCompletedEventArgs>();
