@@ -15,8 +15,11 @@ public class Service1ClientTests {
         return port;
     }
 
-    // Waits for a Completed event, failing the test after 30 seconds.
-    internal static async Task<T> Completed<T>(TaskCompletionSource<T> tcs) {
+    // Starts a call and waits for its Completed event, failing the test after 30 seconds.
+    internal static async Task<T> Call<T>(Action<EventHandler<T>> subscribe, Action start) {
+        var tcs = new TaskCompletionSource<T>();
+        subscribe((s, e) => tcs.TrySetResult(e));
+        start();
         Assert.Same(tcs.Task, await Task.WhenAny(tcs.Task, Task.Delay(30000)));
         return tcs.Task.Result;
     }
@@ -24,10 +27,7 @@ public class Service1ClientTests {
     [Fact]
     public async Task CallWithNoServiceCompletesWithTheErrorAndResultThrows() {
         var client = new Service1Client(new BasicHttpBinding(), new EndpointAddress($"http://127.0.0.1:{FreePort()}/Service1.svc"));
-        var tcs = new TaskCompletionSource<SiparisListeleCompletedEventArgs>();
-        client.SiparisListeleCompleted += (s, e) => tcs.SetResult(e);
-        client.SiparisListeleAsync(true);
-        var args = await Completed(tcs);
+        var args = await Call<SiparisListeleCompletedEventArgs>(h => client.SiparisListeleCompleted += h, () => client.SiparisListeleAsync(true));
         Assert.NotNull(args.Error);
         var thrown = Assert.Throws<System.Reflection.TargetInvocationException>(() => args.Result);
         Assert.Same(args.Error, thrown.InnerException);
